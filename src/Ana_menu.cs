@@ -155,6 +155,23 @@ public class ana_menu : MonoBehaviour
             section4_kilitresim.SetActive(false);
         }
 
+        if (PlayerPrefs.GetInt("level16yukle") == 16)
+        {
+            kilit_resmi17.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("level17yukle") == 17)
+        {
+            kilit_resmi18.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("level18yukle") == 18)
+        {
+            kilit_resmi19.SetActive(false);
+        }
+        if (PlayerPrefs.GetInt("level19yukle") == 19)
+        {
+            kilit_resmi20.SetActive(false);
+        }
+
 
 
 

@@ -79,7 +79,7 @@ public class level18 : MonoBehaviour {
            
         }
 
-        if (Tekrar_btn.activeSelf == true && soru_yuzdesi <95)
+        if (Tekrar_btn.activeSelf == true && soru_yuzdesi <=95)
         {
             
             yanlis_level19_icin.SetActive(true);

@@ -95,7 +95,7 @@ public class level19 : MonoBehaviour
             PlayerPrefs.SetInt("level19yukle", 19);
             dogru_level20_icin.SetActive(true);
         }
-        if (Tekrar_btn.activeSelf == true && soru_yuzdesi < 95)
+        if (Tekrar_btn.activeSelf == true && soru_yuzdesi <= 95)
         {
             yanlis_level20_icin.SetActive(true);
         }
