@@ -124,7 +124,8 @@ public class Oyun
     }
 
     /// <summary>
-    /// Presses a button: the script's public method of that name, then a frame.
+    /// Presses a button: the script's public method of that name, then a frame. Case is ignored,
+    /// as level2 writes its home button Home_butonu.
     /// </summary>
     public void Bas(string dugme)
     {

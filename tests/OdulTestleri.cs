@@ -54,6 +54,7 @@ public class OdulTestleri
         PlayerPrefs.SetInt("odul" + n + "_acikkalma", n);
         oyun.Yukle(13);
         Assert.False(Alan<GameObject[]>(oyun, "kilit")[n - 1].activeSelf || Alan<GameObject[]>(oyun, "soluk_btn")[n - 1].activeSelf);
+        // The next reward was not earned and stays locked.
         Assert.True(Alan<GameObject[]>(oyun, "kilit")[n % 16].activeSelf);
     }
 }
