@@ -258,9 +258,13 @@ public class Oyun
             {
                 parcalar.Add((durum.Value, nesne.name));
             }
-            else if (tur == "text" || tur == "played")
+            else if (tur == "text")
             {
-                parcalar.Add((tur, nesne.name + (tur == "text" ? " \"" + durum.Value + "\"" : "")));
+                parcalar.Add((tur, nesne.name + " \"" + durum.Value + "\""));
+            }
+            else if (tur == "played")
+            {
+                parcalar.Add((tur, nesne.name));
             }
             else
             {

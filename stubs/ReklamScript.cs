@@ -3,7 +3,7 @@
 public static class ReklamScript
 {
     /// <summary>
-    /// The banner counts as shown when a scene starts; the first answer of a level hides it.
+    /// The banner counts as shown when the game starts; the first answer of a level hides it.
     /// </summary>
     public static bool BannerAcik = true;
     public static int GecisSayisi;
