@@ -99,6 +99,7 @@ public class level17 : MonoBehaviour
             Home_btn.SetActive(true);
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0f;
            
         }

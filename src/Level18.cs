@@ -96,6 +96,7 @@ public class level18 : MonoBehaviour {
             // can be clicked after time runs out.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
             
         }

@@ -117,6 +117,7 @@ public class level10 : MonoBehaviour {
             Home_btn.SetActive(true);
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
         }
         

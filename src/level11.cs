@@ -104,6 +104,7 @@ public class level11 : MonoBehaviour {
             Home_btn.SetActive(true);
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             // Clamping to 0 keeps the countdown from showing a negative number and keeps this
             // branch from repeating its work as saat keeps dropping.
             saat = 0;
@@ -158,7 +159,7 @@ public class level11 : MonoBehaviour {
         butonlar[0].SetActive(false);
         butonlar[1].SetActive(false);
         // The banner is hidden after the first answer. It is shown again only from Update once the
-        // last picture has been answered.
+        // last picture has been answered or the time has run out.
         ReklamScript.BannerGizle();
     }
     public void fake1()

@@ -103,6 +103,7 @@ public class level12 : MonoBehaviour
             // leaves them as they are.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             // Clamps the clock to 0. The flag stays false on timeout, so the else above keeps
             // subtracting and this resets it each frame.
             saat = 0;
@@ -159,7 +160,7 @@ public class level12 : MonoBehaviour
         resim_sayisi++;
         butonlar[0].SetActive(false);
         butonlar[1].SetActive(false);
-        // Only question 1's handlers hide the banner. It stays hidden until the end branch in
+        // Only question 1's handlers hide the banner. It stays hidden until an end branch in
         // Update shows it again.
         ReklamScript.BannerGizle();
     }

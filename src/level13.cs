@@ -132,6 +132,7 @@ public class level13 : MonoBehaviour
             // stay active.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
 
             // Holds the display at 0. The countdown subtracts again on the next frame, so this
             // block repeats every frame after the time runs out.
@@ -193,7 +194,7 @@ public class level13 : MonoBehaviour
         butonlar[1].SetActive(false);
 
         // Only the answer to picture 1 hides the banner. Update shows it again once the last
-        // picture is answered.
+        // picture is answered or the time runs out.
         ReklamScript.BannerGizle();
     }
 

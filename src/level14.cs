@@ -107,6 +107,7 @@ public class level14 : MonoBehaviour
             // Whatever score was reached by then is judged by the blocks above.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
         }
     }
@@ -158,7 +159,7 @@ public class level14 : MonoBehaviour
         butonlar[0].SetActive(false);
         butonlar[1].SetActive(false);
         // The banner is hidden only after question 1. Update shows it again once the last answer
-        // is given.
+        // is given or the time runs out.
         ReklamScript.BannerGizle();
 
     }

@@ -108,6 +108,7 @@ public class level15 : MonoBehaviour {
             // Hiding both groups blocks further answers once time has run out.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
         }
     }

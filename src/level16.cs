@@ -103,6 +103,7 @@ public class level16 : MonoBehaviour
             // them as they are.
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             // Clamped so the display never goes negative. The countdown keeps subtracting, though,
             // so this block runs again on every later frame.
             saat = 0;
@@ -331,8 +332,8 @@ public class level16 : MonoBehaviour
     #region 7
     public void real7()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
         yanlis.SetActive(true);
         dogru.SetActive(false);
         resimler[6].GetComponent<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
@@ -344,8 +345,8 @@ public class level16 : MonoBehaviour
     //real7 bitti
     public void fake7()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
         dogru.SetActive(true);
         yanlis.SetActive(false);
         soru_yuzdesi += 5;
@@ -360,8 +361,8 @@ public class level16 : MonoBehaviour
     #region 8
     public void real8()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
         yanlis.SetActive(true);
         dogru.SetActive(false);
         resimler[7].GetComponent<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
@@ -373,8 +374,8 @@ public class level16 : MonoBehaviour
 
     public void fake8()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
         dogru.SetActive(true);
         yanlis.SetActive(false);
         soru_yuzdesi += 5;
@@ -505,8 +506,8 @@ public class level16 : MonoBehaviour
     #region 13
     public void real13()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
         yanlis.SetActive(true);
         dogru.SetActive(false);
         resimler[12].GetComponent<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
@@ -518,8 +519,8 @@ public class level16 : MonoBehaviour
 
     public void fake13()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
         dogru.SetActive(true);
         yanlis.SetActive(false);
         soru_yuzdesi += 5;
@@ -534,8 +535,8 @@ public class level16 : MonoBehaviour
     #region 14
     public void real14()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
         yanlis.SetActive(true);
         dogru.SetActive(false);
         resimler[13].GetComponent<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
@@ -547,8 +548,8 @@ public class level16 : MonoBehaviour
 
     public void fake14()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
         dogru.SetActive(true);
         yanlis.SetActive(false);
         soru_yuzdesi += 5;
@@ -653,8 +654,8 @@ public class level16 : MonoBehaviour
     #region 18
     public void real18()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
         yanlis.SetActive(true);
         dogru.SetActive(false);
         resimler[17].GetComponent<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
@@ -666,8 +667,8 @@ public class level16 : MonoBehaviour
 
     public void fake18()
     {
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", true);
-        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("yanlis_gecis", false);
+        dogru_yanlis_animasyon.GetComponent<Animator>().SetBool("dogru_gecis", true);
         dogru.SetActive(true);
         yanlis.SetActive(false);
         soru_yuzdesi += 5;

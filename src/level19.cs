@@ -107,6 +107,7 @@ public class level19 : MonoBehaviour
             Home_btn.SetActive(true);
             resimler_genel.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
         }
     }

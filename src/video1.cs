@@ -123,6 +123,7 @@ public class video1 : MonoBehaviour
             Home_btn.SetActive(true);
             tv.SetActive(false);
             butonlar_genel.SetActive(false);
+            ReklamScript.BannerGoster();
             saat = 0;
         }
 

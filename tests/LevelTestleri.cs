@@ -85,6 +85,25 @@ public class LevelTestleri
     }
 
     [Theory]
+    [MemberData(nameof(Leveller))]
+    public void The_animation_agrees_with_the_shown_result_on_every_answer(string level, string anahtar, string sonuc, int _)
+    {
+        foreach (int yanlislar in new[] { 0, 20 })
+        {
+            Oyun oyun = new Oyun();
+            oyun.Yukle(level);
+            Animator animator = Alan(oyun, "dogru_yanlis_animasyon").GetComponent<Animator>();
+            for (int i = 1; i <= 20; i++)
+            {
+                Oyna(oyun, anahtar.Substring(0, i), yanlislar, i);
+                Assert.Equal(yanlislar == 0, Alan(oyun, "dogru").activeSelf);
+                Assert.Equal(yanlislar == 0, animator.Degerler["dogru_gecis"]);
+                Assert.Equal(yanlislar != 0, animator.Degerler["yanlis_gecis"]);
+            }
+        }
+    }
+
+    [Theory]
     [InlineData("level10", 80)]
     [InlineData("level11", 80)]
     [InlineData("level12", 50)]
