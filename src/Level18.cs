@@ -107,7 +107,7 @@ public class level18 : MonoBehaviour {
     {
         // Scene numbers are build indices from the Build Settings list, so reordering scenes
         // changes what this loads. 19+1 loads index 20.
-        SceneManager.LoadScene(19+1);
+        SceneManager.LoadScene(20);
     }
 
     public void Home_Butonu()

@@ -15,10 +15,9 @@ namespace odul
         public GameObject bilgi_paneli;
 
         /// <summary>
-        /// Restores earned rewards from the "oduljN_acikkalma"-style keys "oduN_acikkalma" before
-        /// the first frame, so they show unlocked as soon as the scene opens. Each key counts only
-        /// when it holds its own number N. For example, "odul7_acikkalma" must be 7 to clear index
-        /// 6.
+        /// Restores earned rewards from the "odulN_acikkalma" keys before the first frame, so they
+        /// show unlocked as soon as the scene opens. Each key counts only when it holds its own
+        /// number N. For example, "odul7_acikkalma" must be 7 to clear index 6.
         /// </summary>
         private void Awake()
         {
@@ -381,11 +380,11 @@ namespace odul
         public void Kapat_Bilgipaneli()
         {
             GameObject.Find("Ses2").GetComponent<AudioSource>().Play();
-            for (int ad = 0; ad < odulbilgi_txt.Length; ad++)
+            for (int i = 0; i < odulbilgi_txt.Length; i++)
             {
-                if (odulbilgi_txt[ad].activeSelf == true)
+                if (odulbilgi_txt[i].activeSelf == true)
                 {
-                    odulbilgi_txt[ad].SetActive(false);
+                    odulbilgi_txt[i].SetActive(false);
                 }
             }
             bilgi_paneli.SetActive(false);
