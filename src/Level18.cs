@@ -106,7 +106,7 @@ public class level18 : MonoBehaviour {
     public void Tekrar_Butonu()
     {
         // Scene numbers are build indices from the Build Settings list, so reordering scenes
-        // changes what this loads. 19+1 loads index 20.
+        // changes what this loads.
         SceneManager.LoadScene(20);
     }
 
